@@ -44,6 +44,14 @@ namespace AvSrvEngine
 		/// <summary>
 		/// Definitions update failed
 		/// </summary>
-		UpdateError
+		UpdateError,
+		/// <summary>
+		/// On-demand scan has completed
+		/// </summary>
+		OnDemandComplete,
+		/// <summary>
+		/// On-demand scan has been aborted
+		/// </summary>
+		OnDemandAborted
 	}
 }

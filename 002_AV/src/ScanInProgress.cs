@@ -13,7 +13,6 @@ using ComponentFactory.Krypton.Toolkit;
 using Helper;
 using Helper.Proxy;
 
-using ListViewSortCompare;
 
 using Setup;
 using AvSrvEngine;

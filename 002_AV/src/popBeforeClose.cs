@@ -6,7 +6,6 @@ using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using UtilitiesClassLibrary.UI.Controls;
 
 namespace AV
 {
