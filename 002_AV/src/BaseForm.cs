@@ -52,6 +52,8 @@ namespace AV
             TrayIcon.ChangeIcon(Global.Settings.ApEnabled);
             TrayIcon.SetApEnabled(Global.Settings.ApEnabled);
             Global.Proxy.UpdateCompleted += Proxy_UpdateCompleted;
+            Global.Proxy.ApReportFileStatusData += data => BeginInvoke(new Action(() =>
+                TrayIcon.ShowMessage(string.Format(Strings.TrayApThreat, data.MalwareInfo.Name, data.FileDetails.Name))));
             _moveTimer.Tick += MoveTimer_Tick;
 
             PgOverview = (Overview)AddPage(Page.Overview, new Overview(lbOverview, lbScan, lbManage, lbTools, lbVer, lbDotCom, kbBorder1, kbBorder2));

@@ -6,7 +6,7 @@ using ComponentFactory.Krypton.Toolkit;
 namespace AV
 {
     /// <summary>
-    /// A message shown until its caller closes it.
+    /// A message shown until its caller closes it or the user clicks it.
     /// </summary>
     public class popPlease : Form
     {
@@ -18,6 +18,7 @@ namespace AV
             lbText.Text = text;
             lbText.StateCommon.TextColor = Skin.GlobalTextColor;
             Owner = owner;
+            lbText.Click += (s, e) => Close();
         }
 
         private void InitializeComponent()

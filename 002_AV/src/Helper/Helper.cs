@@ -17,12 +17,14 @@ namespace Helper
         public const string RightClickKey = @"Software\Classes\*\shell\SecureErase";
 
         /// <summary>
-        /// Opens the address with the system's browser; a failure is logged and the program goes on.
+        /// Opens the address with the system's browser; each try is logged, and a failure does not
+        /// stop the program.
         /// </summary>
         public static void GotoWeb(string address)
         {
             try
             {
+                Logger.AppendLine(address, "Helper.GotoWeb", false);
                 Process.Start(address);
             }
             catch (Exception e)

@@ -8,6 +8,7 @@ namespace AV.Translation
         public const string Malware_Trojan = "Hides inside a harmless-looking program and opens your computer to attackers.";
         public const string Malware_Virus = "Infects other files and spreads with them.";
         public const string Malware_Worm = "Copies itself to other computers over the network.";
+        public const string TrayApThreat = "Active protection found {0} in {1}.";
         public const string TrayCancelScan = "Cancel scan";
         public const string TrayExit = "Exit";
         public const string TrayOpen = "Open";
