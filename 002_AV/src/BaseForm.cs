@@ -220,7 +220,6 @@ namespace AV
 
         internal void CancelScan(object sender)
         {
-            SetWindowMinimized(false, true);
             if (CurrentPage == Page.ScanInProgress)
                 PgScanInProgress.btnCancel_BtnClick(sender, EventArgs.Empty);
         }
