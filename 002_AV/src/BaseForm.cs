@@ -41,7 +41,7 @@ namespace AV
             lbScan = HeaderLabel(Strings.Scan, 150, Page.Scan);
             lbManage = HeaderLabel(Strings.Manage, 150, Page.Manage);
             lbTools = HeaderLabel(Strings.Tools, 270, Page.Tools);
-            lbVer = HeaderLabel("v" + Assembly.GetExecutingAssembly().GetName().Version.ToString(3), 700, null);
+            lbVer = HeaderLabel("v" + Assembly.GetExecutingAssembly().GetName().Version.ToString(3), 160, null);
             lbVer.Top = 520;
             lbDotCom = HeaderLabel(LabelSetup.LabelName, 30, null);
             lbDotCom.Top = 520;
