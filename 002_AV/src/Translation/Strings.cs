@@ -1,6 +1,6 @@
 namespace AV.Translation
 {
-    public static partial class Strings
+    public static class Strings
     {
         public const string Action_To_Take = "Action to take";
         public const string Active_protection = "Active protection";
@@ -16,11 +16,20 @@ namespace AV.Translation
         public const string Delete_from_list = "Delete from list";
         public const string Exit = "Exit";
         public const string lbSettings = "Settings";
+        public const string Malware_Adware = "Shows unwanted advertising.";
+        public const string Malware_Riskware = "A program that can be misused to harm your computer.";
+        public const string Malware_Spyware = "Collects information about you without your consent.";
+        public const string Malware_Trojan = "Hides inside a harmless-looking program and opens your computer to attackers.";
+        public const string Malware_Virus = "Infects other files and spreads with them.";
+        public const string Malware_Worm = "Copies itself to other computers over the network.";
+        public const string Manage = "MANAGE";
         public const string Manage_lbAllowed = "Always allowed";
         public const string Manage_lbManage = "MANAGE {0}";
         public const string Manage_lbManageLongText = "Manage your history, quarantine, blocked risks, allowed risks and schedule scans of your computer";
         public const string Never = "Never";
+        public const string OK = "OK";
         public const string Overviev_lbLastScan = "Last scan:";
+        public const string Overview = "OVERVIEW";
         public const string Overview_lbNextScheduled = "Next scheduled scan:";
         public const string Overview_lbProtectedYouFrom = "Protected you from:";
         public const string Overview_lbRisk = "Risk";
@@ -28,6 +37,7 @@ namespace AV.Translation
         public const string Overview_lbSubscriptionExpired = "Your subscription expired on:";
         public const string Overview_lbSubscriptionWillExpire = "Your subscription will expire on:";
         public const string Overview_lbThreatDefinition = "Threat definitions:";
+        public const string popAddAllowed_OK = "OK";
         public const string popBeforeClose_InitializeComponent__24_7_support_service_ = "24/7 Support Service";
         public const string popBeforeClose_InitializeComponent_Already_registered_your_product_ = "Already registered your product?";
         public const string popBeforeClose_InitializeComponent_Before_You_Exit_Antivirus___ = "Before You Exit {0}...";
@@ -40,6 +50,9 @@ namespace AV.Translation
         public const string popBeforeClose_popBeforeClose_Our_experts_are_here_to_assist_ = "Our experts are here to assist.";
         public const string popBeforeClose_popBeforeClose_So_you_can_enjoy_additional_feature = "So you can enjoy additional features.";
         public const string popBeforeClose_popBeforeClose_To_keep_you_protected_from_new_threats_ = "To keep you protected from new threats.";
+        public const string popCancelScan_No = "No";
+        public const string popCancelScan_Text = "Do you really want to cancel the scan?";
+        public const string popCancelScan_Yes = "Yes";
         public const string Purchase_Now = "Purchase Now";
         public const string Quick_scan = "Quick scan";
         public const string Risk_category = "Risk category";
@@ -47,7 +60,21 @@ namespace AV.Translation
         public const string Risk_name = "Risk name";
         public const string Risk_traces = "Risk traces";
         public const string Scan = "Scan";
+        public const string Scan_btnBrowse = "Browse...";
+        public const string Scan_btnScanNow = "Scan now";
+        public const string Scan_Choose_a_folder = "Choose a folder to scan first.";
+        public const string Scan_No_folder_chosen = "No folder chosen";
+        public const string Scan_Title = "SCAN";
+        public const string ScanFinished_btnClean = "Clean";
+        public const string ScanFinished_Delete = "Delete";
+        public const string ScanFinished_Deleted = "Deleted";
         public const string ScanFinished_lbFilesScanned = "Files scanned:";
+        public const string ScanFinished_No_risks_found = "No risks found";
+        public const string ScanFinished_Not_cleaned = "Not cleaned";
+        public const string ScanFinished_Quarantine = "Quarantine";
+        public const string ScanFinished_Quarantined = "Quarantined";
+        public const string ScanFinished_Report_only = "Report only";
+        public const string ScanFinished_Title = "SCAN FINISHED";
         public const string ScanInP_lbScanInProgress = "SCAN IN PROGRESS";
         public const string ScanInP_lbSubtitle = "{0} is currently scanning your computer. Other features may be used during scanning.";
         public const string ScanInProgress_btnCancel_BtnClick_Canceling_scan__please_wait = "Canceling scan, please wait...";
@@ -57,6 +84,8 @@ namespace AV.Translation
         public const string ScanInProgress_OnTimeElapsed_Time_elapsed___0_D2__seconds = "Time elapsed: {0:D2} seconds";
         public const string ScanInProgress_OnTimeElapsed_Time_elapsed___0_D2_h__1_D2_m__2_D2_s = "Time elapsed: {0:D2}h {1:D2}m {2:D2}s";
         public const string SelectAll = "Select all";
+        public const string Settings = "Settings";
+        public const string Tools = "TOOLS";
         public const string Tools_lbHistoryCleaner = "History Cleaner";
         public const string Tools_lbHistoryCleanerSub = "Protects your privacy by clearing out data on how you use your computer";
         public const string Tools_lbPCExplorerSub = "Identify apps and files in your PC that may be suspicious and optionally allow them";
@@ -68,11 +97,27 @@ namespace AV.Translation
         public const string Tools_lbViewHistory = "View &History cleaner";
         public const string Tools_Start_Up_manager = "PC Explorer";
         public const string Tools_View_Start_Up_manager = "View &PC Explorer";
+        public const string ToolsHistory_Found_0 = "Traces found (recent items and temporary files): {0}";
+        public const string ToolsHistory_Removed_0 = "Traces removed: {0}";
+        public const string ToolsPCExplorer_btnAllow = "Allow checked";
         public const string ToolsPCExplorer_List_File_name = "File name";
+        public const string ToolsPCExplorer_Not_found = "Not found";
+        public const string ToolsPCExplorer_Risk_0 = "Risk: {0}";
+        public const string ToolsPCExplorer_Safe = "Safe";
+        public const string ToolsPCExplorer_Status = "Status";
         public const string ToolsSecure_InitializeComponent_ = "If you are attempting to delete a shortcut, the target file will be erased, not the shortcut.";
         public const string ToolsSecure_InitializeComponent_Add_an__EraseFile = "Add an \"Erase Files\" option to your MS Windows Explorer menu to completely and securely delete files.";
         public const string ToolsSecure_InitializeComponent_Perhaps_you_know = "Perhaps you know that deleted files can still be recovered with special software. Secure File Eraser overwrites a file before deleting it, so it cannot be brought back.";
         public const string ToolsSecure_InitializeComponent_WARNING = "WARNING:";
+        public const string TrayApThreat = "Active protection found {0} in {1}.";
+        public const string TrayCancelScan = "Cancel scan";
+        public const string TrayExit = "Exit";
+        public const string TrayOpen = "Open";
+        public const string TrayProtectionOff = "Active protection: off";
+        public const string TrayProtectionOn = "Active protection: on";
+        public const string TrayThreatsFound = "Risks were found on your computer.";
+        public const string TrayUpdate = "Update definitions";
+        public const string TrialExpired = "Your trial period has expired. Please purchase a licence to keep using all features.";
         public const string TxtActiveProtectionIsDisabled = "Active protection is disabled";
         public const string TxtActiveProtectionIsEnabled = "Active protection is enabled";
         public const string TxtServiceRestartInProgress = "Service restart in progress, please wait...";
