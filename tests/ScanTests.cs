@@ -41,6 +41,7 @@ namespace Tests
             Ui.WaitUntil(() => Ui.Form.Controls[0] is ScanFinished, "the results page");
 
             var finished = Ui.Current<ScanFinished>();
+            Assert.Equal(2, ScanInProgress.ScannedSoFar);
             var found = Assert.Single(Ui.Run(() => Global.Proxy.FoundIssues));
             Assert.Equal(CleanAction.Quarantine, found.Action);
             Assert.Equal(Strings.TrayThreatsFound, Ui.Run(() => Ui.Form.TrayIcon.Icon.BalloonTipText));

@@ -141,7 +141,9 @@ namespace AvSrvEngine
 				}
 				try
 				{
-					_callback?.OnAvPreScan(new PreScanFileData { ScannedSoFar = Interlocked.Increment(ref _scanned), FileDetails = new FileDetails { Name = file } });
+					// one report at a time, so the counts reach the client in order
+					lock (_reportSync)
+						_callback?.OnAvPreScan(new PreScanFileData { ScannedSoFar = ++_scanned, FileDetails = new FileDetails { Name = file } });
 					var data = Detect(file, 0);
 					if (data.MalwareInfo != null)
 					{
