@@ -24,6 +24,11 @@ namespace Tests
 
         internal static ScanRun Scan(string folder, Action<PreScanFileData> onFile = null)
         {
+            return Scan(ScanType.Custom(folder), onFile);
+        }
+
+        internal static ScanRun Scan(ScanType scanType, Action<PreScanFileData> onFile = null)
+        {
             var run = new ScanRun();
             var proxy = Ui.Run(() => Global.Proxy);
             proxy.ResetEvents();
@@ -36,7 +41,7 @@ namespace Tests
                 if (state == AvState.OnDemandComplete || state == AvState.OnDemandAborted)
                     run.Ended.Set();
             };
-            proxy.Scan(ScanType.Custom(folder), RunTypes.Manual);
+            proxy.Scan(scanType, RunTypes.Manual);
             Assert.True(run.Ended.Wait(60000), "the scan did not end");
             proxy.ResetEvents();
             return run;
@@ -52,6 +57,40 @@ namespace Tests
             Assert.Equal(infected, report.FileDetails.Name);
             Assert.Equal(AvState.ScanStarted, run.States[0]);
             Assert.Equal(AvState.OnDemandComplete, run.States[run.States.Count - 1]);
+        }
+
+        [Fact]
+        public void NestedFoldersAreScannedOnce()
+        {
+            var folder = Ui.NewFolder();
+            var sub = Path.Combine(folder, "sub");
+            string infected;
+            Directory.Move(Ui.InfectedFolder(out infected), sub);
+            var scan = ScanType.Custom(folder);
+            scan.Folders.Add(sub);
+
+            var report = Assert.Single(Scan(scan).Reports);
+            Assert.Equal(Path.Combine(sub, "eicar.com"), report.FileDetails.Name);
+        }
+
+        [Fact]
+        public void TheQuarantineFolderIsSkipped()
+        {
+            string infected;
+            var folder = Ui.InfectedFolder(out infected);
+            var quarantine = Ui.Run(() => Global.Settings.QuarantineDirectory);
+            Ui.SaveSettings(o => o.QuarantineDirectory = Path.Combine(folder, "Quarantine"));
+            try
+            {
+                Ui.Run(() => Global.Proxy).Engine.ScanFile(infected, RunTypes.Manual, CleanAction.Quarantine);
+
+                Assert.True(File.Exists(Path.Combine(folder, "Quarantine", "eicar.com")));
+                Assert.Empty(Scan(folder).Reports);
+            }
+            finally
+            {
+                Ui.SaveSettings(o => o.QuarantineDirectory = quarantine);
+            }
         }
 
         [Fact]

@@ -101,11 +101,15 @@ namespace AvSrvEngine
 				queue.Stop();
 			var dirs = new Stack<string>(folders);
 			var sep = Path.DirectorySeparatorChar;
+			// each folder once, however the given ones nest; the quarantine counts as seen
+			var visited = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { Path.GetFullPath(_options.QuarantineDirectory).TrimEnd(sep) };
 			while (dirs.Count > 0 && !queue.IsCancelled)
 			{
 				var dir = dirs.Pop();
 				try
 				{
+					if (!visited.Add(Path.GetFullPath(dir).TrimEnd(sep)))
+						continue;
 					if (File.Exists(dir) && !_allowed.IsAllowed(dir))
 						_files.Enqueue(dir);
 					if (!Directory.Exists(dir) || _allowed.IsAllowed(dir.TrimEnd(sep) + sep))
