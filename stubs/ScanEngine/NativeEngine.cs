@@ -62,14 +62,16 @@ namespace AvSrvEngine
 		}
 
 		/// <summary>
-		/// The first signature found in the file, or null (also for empty files and files over MaxFileSize)
+		/// The first signature found in the file, or null (also for empty files, pipes and devices, and files over MaxFileSize)
 		/// </summary>
 		public Signature Scan(string file)
 		{
+			// the length from the file's entry, before opening: opening a named pipe waits for a writer
+			var size = new FileInfo(file).Length;
+			if (size == 0 || size > MaxFileSize)
+				return null;
 			using (var stream = new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite | FileShare.Delete))
 			{
-				if (stream.Length == 0 || stream.Length > MaxFileSize)
-					return null;
 				var data = new byte[stream.Length];
 				int length = 0, read;
 				while (length < data.Length && (read = stream.Read(data, length, data.Length - length)) > 0)
