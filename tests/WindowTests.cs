@@ -20,6 +20,11 @@ namespace Tests
             Assert.IsType<Tools>(Ui.Current<Control>());
             Ui.Run(() => Ui.Call(Ui.Get(Ui.Form, "lbOverview"), "OnClick", System.EventArgs.Empty));
             Assert.Same(overview, Ui.Current<Control>());
+
+            // each hover over a header button shows the one tooltip it made the first time
+            var settings = Ui.Get(overview, "btnSettings");
+            System.Func<object> hover = () => { Ui.Call(settings, "btn_MouseHover", settings, System.EventArgs.Empty); return Ui.Get(settings, "_toolTip1"); };
+            Assert.Same(Ui.Run(hover), Ui.Run(hover));
         }
     }
 }

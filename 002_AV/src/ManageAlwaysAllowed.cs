@@ -174,6 +174,7 @@ namespace AV
                 AddItemToList(frm.Item);
                 UpdateAlwaysAllowed();
             }
+            frm.Dispose();
 
             // Only Select All is updated here; Delete keeps its state because the new row is added
             // unchecked.

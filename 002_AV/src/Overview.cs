@@ -328,7 +328,7 @@ namespace AV
             // every 7 seconds. The control checks stop a tick from touching a disposed or
             // handleless page.
             if (!FormlessTray.IsReady || _please == null || IsDisposed || !IsHandleCreated) return;
-            if (waitTimer != null) waitTimer.Stop();
+            if (waitTimer != null) waitTimer.Dispose();
             _please.Close();
         }
 

@@ -65,7 +65,6 @@ namespace AV
         {
             lbScanInProgress.StateCommon.TextColor = Skin.LinksTextColor;
             lbSubtitle.StateCommon.TextColor =
-                lbScanInProgress.StateCommon.TextColor =
                 lbRiskDetected.StateCommon.TextColor =
                 lbTimeElapsed.StateCommon.TextColor =
                 lbScanProgress.StateCommon.TextColor =
@@ -303,9 +302,11 @@ namespace AV
             btnCancel.Enabled = false;
             DimScanForm();
             var frm = new popCancelScan(false) { Owner = BaseFrm, ShowInTaskbar = false };
+            var answer = frm.ShowDialog();
+            frm.Dispose();
             // Choosing No puts back every control disabled above. Tray updates stay off while the
             // scan continues.
-            if (frm.ShowDialog() == DialogResult.No)
+            if (answer == DialogResult.No)
             {
                 UnDimScanForm();
                 BaseFrm.TrayIcon.EnableActions(true, true);

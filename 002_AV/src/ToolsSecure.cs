@@ -167,6 +167,7 @@ namespace AV
                 }
             }
             catch { }
+            proc.Dispose();
 
 
             // Re-reads the installed state afterwards, so the box shows what secdel.exe actually

@@ -38,7 +38,8 @@ namespace AV.Buttons
         {
             try
             {
-                _toolTip1 = new ToolTip();
+                if (_toolTip1 == null)
+                    _toolTip1 = new ToolTip();
                 _toolTip1.SetToolTip(btn, Translation.Strings.Exit);
                 _toolTip1.ShowAlways = true;
                 _toolTip1.Active = true;

@@ -44,7 +44,8 @@ namespace AV.Buttons
             try
             {
                 //ToolTip
-                _toolTip1 = new ToolTip();
+                if (_toolTip1 == null)
+                    _toolTip1 = new ToolTip();
                 _toolTip1.SetToolTip(btn, Translation.Strings.btnHelp);
                 _toolTip1.ShowAlways = true;
                 _toolTip1.Active = true;
