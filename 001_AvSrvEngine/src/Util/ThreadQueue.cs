@@ -37,8 +37,10 @@ namespace AvSrvEngine.Util
         /// <returns>True if free thread was found and started, flase otherwise. </returns>
         public bool Start(ParameterizedThreadStart action)
         {
-            // Starting new work clears a previous Stop, so a cancelled queue can be reused.
-            IsCancelled = false;
+            // Starting new work clears a previous Stop once its workers have ended, so a cancelled
+            // queue can be reused while a worker still running keeps seeing the cancel.
+            if (Array.TrueForAll(_threads, t => t == null || !t.IsAlive))
+                IsCancelled = false;
             for (int c = 0; c < _threads.Length; c++)
             {
                 // A slot is free when it was never used or its thread has finished; finished
@@ -64,7 +66,8 @@ namespace AvSrvEngine.Util
         /// <param name="action">Operation the thread has to do.</param>
         public void StartAll(ParameterizedThreadStart action)
         {
-            IsCancelled = false;
+            if (Array.TrueForAll(_threads, t => t == null || !t.IsAlive))
+                IsCancelled = false;
             for (int c = 0; c < _threads.Length; c++)
             {
                 if (_threads[c] == null || !_threads[c].IsAlive)
