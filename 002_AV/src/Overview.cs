@@ -15,7 +15,7 @@ namespace AV
         [DllImport("user32.dll")]
         private static extern IntPtr GetWindowRect(IntPtr hWnd, ref Rect rect);
         private RadioGroup _groupScanType = new RadioGroup();
-        private ChkbScanType _itemText = ChkbScanType.Quick;
+        private ChkbScanType _pickedScanType = ChkbScanType.Quick;
         private bool _apState;
         private ChkbScanType _scanType;
         DateTime _lastScanDate;
@@ -31,7 +31,7 @@ namespace AV
                 lbSubscriptionWillExpire.Text = Translation.Strings.Overview_lbSubscriptionExpired;
             else if (!Global.TrialExpired && !Global.IsRegistered)
                 lbSubscriptionWillExpire.Text = Translation.Strings.Overview_lbSubscriptionWillExpire;
-            // PickScanTypeText reads the selected item of this group, so all three scan check
+            // PickScanType reads the selected item of this group, so all three scan check
             // boxes must belong to it.
             _groupScanType.AddRange(new[] { chkbQuick, chkbDeep, chkbCustom });
             lbActiveProtection.Text = string.Format("{0}{1}", Translation.Strings.Active_protection, ":");
@@ -156,7 +156,7 @@ namespace AV
         {
             // This refreshes _scanType from the current radio selection, so the switch below acts
             // on what the user picked and not on a stale value.
-            SetTextcScanType();
+            CheckPickedScanType();
             switch (_scanType)
             {
                 // A custom scan first needs targets, so it opens the scan page with rbC checked.
@@ -184,7 +184,7 @@ namespace AV
             _lastScanDate = Global.Settings.LastScan;
             DisplayNextScheduleScan();
             // This must run before SetScanImage, which reads _scanType.
-            SetTextcScanType();
+            CheckPickedScanType();
             SetScanImage();
             lbLastScan.Text = string.Format("{0} {1}", Translation.Strings.Overviev_lbLastScan,
                 _lastScanDate == DateTime.MinValue ? Translation.Strings.Never : _lastScanDate.ToShortDateString());
@@ -245,10 +245,10 @@ namespace AV
             }
         }
 
-        private void SetTextcScanType()
+        private void CheckPickedScanType()
         {
-            _itemText = PickScanTypeText();
-            switch (_itemText)
+            _pickedScanType = PickScanType();
+            switch (_pickedScanType)
             {
                 case ChkbScanType.Quick:
                     chkbQuick.Checked = true;
@@ -359,7 +359,7 @@ namespace AV
             lbExpDate.Visible = lbSubscriptionWillExpire.Visible = !Global.IsRegistered;
         }
 
-        internal ChkbScanType PickScanTypeText()
+        internal ChkbScanType PickScanType()
         {
             // The tags set in the designer ("quick", "deep", "custom") drive this mapping.
             // Renaming a tag there changes which scan type this returns.

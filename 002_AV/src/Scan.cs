@@ -94,7 +94,7 @@ namespace AV
         public void btnScanNow_BtnClick(object sender, EventArgs e)
         {
             ScanType scanType;
-            switch (rbC.Checked ? ChkbScanType.Custom : BaseFrm.PgOverview.PickScanTypeText())
+            switch (rbC.Checked ? ChkbScanType.Custom : BaseFrm.PgOverview.PickScanType())
             {
                 case ChkbScanType.Deep:
                     scanType = ScanType.Deep();
