@@ -37,7 +37,7 @@ namespace AV
             lbActiveProtection.Text = string.Format("{0}{1}", Translation.Strings.Active_protection, ":");
             lbProtectedYouFrom.Text = Translation.Strings.Overview_lbProtectedYouFrom;
             lbAV.Text = Setup.LabelSetup.LabelName;
-            lbLastScan.Text = Translation.Strings.Overviev_lbLastScan;
+            lbLastScan.Text = Translation.Strings.Overview_lbLastScan;
             lbQuickScan.Text = Translation.Strings.Quick_scan;
             lbDeepScan.Text = Translation.Strings.Deep_scan;
             lbCustomScan.Text = Translation.Strings.Custom_scan;
@@ -186,7 +186,7 @@ namespace AV
             // This must run before SetScanImage, which reads _scanType.
             CheckPickedScanType();
             SetScanImage();
-            lbLastScan.Text = string.Format("{0} {1}", Translation.Strings.Overviev_lbLastScan,
+            lbLastScan.Text = string.Format("{0} {1}", Translation.Strings.Overview_lbLastScan,
                 _lastScanDate == DateTime.MinValue ? Translation.Strings.Never : _lastScanDate.ToShortDateString());
             // When no update date was ever recorded, today's date is shown.
             lbThreatDefinition.Text = Global.Settings.UpdateDate != DateTime.MinValue

@@ -28,7 +28,7 @@ namespace AV.Translation
         public const string Manage_lbManageLongText = "Manage your history, quarantine, blocked risks, allowed risks and schedule scans of your computer";
         public const string Never = "Never";
         public const string OK = "OK";
-        public const string Overviev_lbLastScan = "Last scan:";
+        public const string Overview_lbLastScan = "Last scan:";
         public const string Overview = "OVERVIEW";
         public const string Overview_lbNextScheduled = "Next scheduled scan:";
         public const string Overview_lbProtectedYouFrom = "Protected you from:";
