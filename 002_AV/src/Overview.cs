@@ -142,7 +142,7 @@ namespace AV
                 return;
             // The persisted setting is flipped first, because the service call, the tray and
             // UpdateGui all read it back from Global.Settings.
-            Global.Settings.ApEnabled = Global.Settings.ApEnabled ? false : true;
+            Global.Settings.ApEnabled = !Global.Settings.ApEnabled;
             Global.Proxy.SetApEnable(Global.Settings.ApEnabled);
             BaseFrm.TrayIcon.SetApEnabled(Global.Settings.ApEnabled);
             BaseFrm.TrayIcon.ChangeIcon(Global.Settings.ApEnabled);
