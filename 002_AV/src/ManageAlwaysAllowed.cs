@@ -214,12 +214,12 @@ namespace AV
 
             // Once the list is empty, the text goes back to SelectAll so the next added item does
             // not start under an Unselect label.
-            var removed = list.Items.Count == 0;
-            if (removed)
+            var isEmpty = list.Items.Count == 0;
+            if (isEmpty)
             {
                 btnSelectAll.Text = Strings.SelectAll;
             }
-            btnSelectAll.Enabled = !removed;
+            btnSelectAll.Enabled = !isEmpty;
         }
 
         #endregion
